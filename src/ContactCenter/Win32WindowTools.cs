@@ -1,0 +1,44 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Windows.Forms;
+
+namespace ContactCenter
+{
+    public class InitiallyInvisibleWindow : Form
+    {
+        protected override void SetVisibleCore(bool value)
+        {
+            // The first show only creates the handle and keeps the form hidden, so Handle is
+            // usable without the window appearing.
+            if (!this.IsHandleCreated & value)
+            {
+                value = false;
+                this.CreateHandle();
+            }
+            base.SetVisibleCore(value);
+        }
+    }
+
+    public static class Win32WindowTools
+    {
+        private static Form _mainWindow = null;
+
+        public static Form MainForm
+        {
+            get
+            {
+                if (_mainWindow == null)
+                {
+                    // Created once on first access, then parented to the process's main window.
+                    _mainWindow = new InitiallyInvisibleWindow();
+                    SetParent(_mainWindow.Handle, System.Diagnostics.Process.GetCurrentProcess().MainWindowHandle);
+                }
+
+                return _mainWindow;
+            }
+        }
+
+        [DllImport("user32.dll", SetLastError = true)]
+        static extern IntPtr SetParent(IntPtr hWndChild, IntPtr hWndNewParent);
+    }
+}
