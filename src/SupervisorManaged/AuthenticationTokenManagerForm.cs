@@ -136,8 +136,8 @@ namespace SupervisorManaged
                 timerUpdateCcaObjects.Stop();
 
             ApiConnection.Instance.CheckServices();
-            ApiConnection.Instance.CcaObjects.GetAgents(ApiConnection.ApiToken, new long[0], new string[] { "Id", "Name" }, new AgentSettings() { AlarmSettings = false, Memberships = false, ObjectSkillValue = false, ObjectState = false }, ref agents);
-            ApiConnection.Instance.CcaObjects.GetModules(ApiConnection.ApiToken, new long[0], new string[] { "Id", "Name" }, new ModuleSettings(), ref modules);
+            ApiConnection.Instance.CcaObjects.GetAgents(ApiConnection.ApiToken, new long[0], new string[] { "Id", "Name" }, new AgentSettings() { AlarmSettings = false, Memberships = false, ObjectSkillValue = false, ObjectState = false }, out agents);
+            ApiConnection.Instance.CcaObjects.GetModules(ApiConnection.ApiToken, new long[0], new string[] { "Id", "Name" }, new ModuleSettings(), out modules);
         }
 
         private void OnCcaObjectUpdated(object sender, ObjectUpdatedEventArgs e)

@@ -79,22 +79,22 @@ namespace SupervisorManaged
                 // service uses the string it has stored. An edited string is sent as text instead.
                 if (Config.Id > 0 && _OriginalConnectionString == Config.ConnectionString)
                 {
-                    result = ApiConnection.Instance.CcaService.TestDatabaseConnectionConfiguration(ApiConnection.ApiToken, Config.Id, false, out errorString);
+                    result = ApiConnection.Instance.CcaService.TestDatabaseConnectionConfiguration(ApiConnection.ApiToken, Config.Id, false, ref errorString);
                 }
                 else
                 {
-                    result = ApiConnection.Instance.CcaService.TestDatabaseConnectionString(ApiConnection.ApiToken, Config.ConnectionString, out errorString);
+                    result = ApiConnection.Instance.CcaService.TestDatabaseConnectionString(ApiConnection.ApiToken, Config.ConnectionString, ref errorString);
                 }
             }
             else if (sender == btnTestConnectionStringReports)
             {
                 if (Config.Id > 0 && _OriginalConnectionStringReports == Config.ConnectionStringReports)
                 {
-                    result = ApiConnection.Instance.CcaService.TestDatabaseConnectionConfiguration(ApiConnection.ApiToken, Config.Id, true, out errorString);
+                    result = ApiConnection.Instance.CcaService.TestDatabaseConnectionConfiguration(ApiConnection.ApiToken, Config.Id, true, ref errorString);
                 }
                 else
                 {
-                    result = ApiConnection.Instance.CcaService.TestDatabaseConnectionString(ApiConnection.ApiToken, Config.ConnectionStringReports, out errorString);
+                    result = ApiConnection.Instance.CcaService.TestDatabaseConnectionString(ApiConnection.ApiToken, Config.ConnectionStringReports, ref errorString);
                 }
             }
             else throw new ArgumentException();

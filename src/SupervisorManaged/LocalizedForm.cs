@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace SupervisorManaged
+{
+    public class LocalizedForm : Form
+    {
+    }
+}
