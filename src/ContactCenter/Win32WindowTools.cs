@@ -6,14 +6,18 @@ namespace ContactCenter
 {
     public class InitiallyInvisibleWindow : Form
     {
+        private bool shown = false;
+
         protected override void SetVisibleCore(bool value)
         {
-            // The first show only creates the handle and keeps the form hidden, so Handle is
-            // usable without the window appearing.
-            if (!this.IsHandleCreated & value)
+            // The first show only creates the handle, unless it already exists, and keeps the form
+            // hidden, so Handle is usable without the window appearing.
+            if (!this.shown & value)
             {
+                this.shown = true;
                 value = false;
-                this.CreateHandle();
+                if (!this.IsHandleCreated)
+                    this.CreateHandle();
             }
             base.SetVisibleCore(value);
         }

@@ -1,13 +1,12 @@
 using System;
 using System.Drawing;
+using System.Threading;
 using System.Windows.Forms;
 using ContactCenter;
 using ContactCenter.Controls;
 using SupervisorManaged;
 using SupervisorManaged.CcaAPIReference;
 using Xunit;
-
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace SupervisorManaged.Tests
 {
@@ -83,6 +82,40 @@ namespace SupervisorManaged.Tests
                     Assert.NotEqual(SystemColors.ControlText.ToArgb(), bitmap.GetPixel(89, 15).ToArgb());
                 }
             }
+        }
+    
+        [Fact]
+        public void ListViewExSetsItsThemeThroughTheWin32StandIn()
+        {
+            Exception failure = null;
+            ThreadExceptionEventHandler record = (sender, e) => failure = e.Exception;
+            Application.ThreadException += record;
+            try
+            {
+                using (var form = new Form())
+                {
+                    var list = new ListViewEx();
+                    form.Controls.Add(list);
+                    Assert.NotEqual(IntPtr.Zero, list.Handle);
+                }
+            }
+            finally
+            {
+                Application.ThreadException -= record;
+            }
+            Assert.Null(failure);
+        }
+
+        [Fact]
+        public void MainFormIsOneHiddenWindowWithAHandle()
+        {
+            Form mainForm = Win32WindowTools.MainForm;
+            Assert.Same(mainForm, Win32WindowTools.MainForm);
+            Assert.True(mainForm.IsHandleCreated);
+
+            mainForm.Show();
+            Application.DoEvents();
+            Assert.False(mainForm.Visible);
         }
     }
 }
