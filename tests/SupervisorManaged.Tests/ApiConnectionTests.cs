@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.ServiceModel;
+using System.Threading;
 using SupervisorManaged.CcaAPIReference;
 using Xunit;
 
@@ -25,6 +26,8 @@ namespace SupervisorManaged.Tests
 
             DuplexServiceClient closed = ApiConnection.Instance.CcaService;
             closed.Abort();
+            // Mono's net.tcp listener can lose a connection that arrives before it has dropped the aborted one.
+            Thread.Sleep(500);
 
             DuplexServiceClient reconnected = ApiConnection.Instance.CcaService;
             Assert.NotSame(closed, reconnected);

@@ -34,6 +34,8 @@ namespace SupervisorManaged.Tests
             host = CcaApi.Program.Start(Service, $"net.tcp://127.0.0.1:{port}/CcaAPI");
             ApiConnection.ApiURL = $"net.tcp://127.0.0.1:{port}/CcaAPI";
             ApiConnection.ApiToken = Token;
+            // Connected at start, as the host program does.
+            ApiConnection.Instance.CheckServices();
         }
 
         /// <summary>

@@ -1,5 +1,4 @@
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -20,8 +19,7 @@ namespace SupervisorManaged.Tests
 
         static void ClickHeader(ListView list, int column)
         {
-            typeof(ListView).GetMethod("OnColumnClick", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(list, new object[] { new ColumnClickEventArgs(column) });
+            Ui.Raise(list, "OnColumnClick", new ColumnClickEventArgs(column));
         }
 
         static string[] Column(ListView list, int column)
