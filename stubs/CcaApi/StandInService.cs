@@ -273,39 +273,28 @@ namespace CcaApi
 
         public ResultCode GetAgents(string token, long[] ids, string[] properties, AgentSettings settings, out Agent[] objLst)
         {
-            objLst = new Agent[0];
-            if (!IsValid(token))
-                return ResultCode.InvalidToken;
-
-            lock (sync)
-            {
-                objLst = Filter(agents, ids, a => a.Id);
-                return ResultCode.Success;
-            }
+            return Get(token, agents, ids, a => a.Id, out objLst);
         }
 
         public ResultCode GetModules(string token, long[] ids, string[] properties, ModuleSettings settings, out Module[] objLst)
         {
-            objLst = new Module[0];
-            if (!IsValid(token))
-                return ResultCode.InvalidToken;
-
-            lock (sync)
-            {
-                objLst = Filter(modules, ids, m => m.Id);
-                return ResultCode.Success;
-            }
+            return Get(token, modules, ids, m => m.Id, out objLst);
         }
 
         public ResultCode GetDatabaseConnectionConfigurations(string token, long[] ids, string[] properties, DatabaseConnectionConfigurationSettings settings, out DatabaseConnectionConfiguration[] objLst)
         {
-            objLst = new DatabaseConnectionConfiguration[0];
+            return Get(token, configurations, ids, c => c.Id, out objLst);
+        }
+
+        private ResultCode Get<T>(string token, List<T> objects, long[] ids, Func<T, long> id, out T[] objLst)
+        {
+            objLst = new T[0];
             if (!IsValid(token))
                 return ResultCode.InvalidToken;
 
             lock (sync)
             {
-                objLst = Filter(configurations, ids, c => c.Id);
+                objLst = Filter(objects, ids, id);
                 return ResultCode.Success;
             }
         }
