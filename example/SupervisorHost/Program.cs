@@ -33,7 +33,11 @@ namespace SupervisorHost
             CcaSelectObjectDlg.ShowCcaSelectObjectDlgFunction = ShowPicker;
 
             Application.EnableVisualStyles();
-            ApiConnection.Instance.CheckServices();
+            if (!ApiConnection.Instance.CheckServices())
+            {
+                Console.Error.WriteLine("Cannot connect to the API at " + args[0]);
+                return 1;
+            }
 
             var menu = new ContextMenuStrip();
             menu.Items.Add("Authentication tokens...", null, (s, e) => AuthenticationTokenManagerForm.ShowForm(Win32WindowTools.MainForm, readOnly));

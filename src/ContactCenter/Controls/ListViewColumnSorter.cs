@@ -11,12 +11,10 @@ namespace ContactCenter.Controls
     public class ListViewColumnSorter : IComparer
     {
         private readonly ListView listView;
+        private int sortColumn;
+        private SortOrder order = SortOrder.None;
 
         public Dictionary<int, IComparer> CustomComparer { get; } = new Dictionary<int, IComparer>();
-
-        public int SortColumn { get; private set; }
-
-        public SortOrder Order { get; private set; } = SortOrder.None;
 
         public ListViewColumnSorter(ListView listView)
         {
@@ -26,14 +24,14 @@ namespace ContactCenter.Controls
 
         private void OnColumnClick(object sender, ColumnClickEventArgs e)
         {
-            if (e.Column == SortColumn && Order == SortOrder.Ascending)
+            if (e.Column == sortColumn && order == SortOrder.Ascending)
             {
-                Order = SortOrder.Descending;
+                order = SortOrder.Descending;
             }
             else
             {
-                SortColumn = e.Column;
-                Order = SortOrder.Ascending;
+                sortColumn = e.Column;
+                order = SortOrder.Ascending;
             }
 
             listView.Sort();
@@ -41,7 +39,7 @@ namespace ContactCenter.Controls
 
         public int Compare(object x, object y)
         {
-            if (Order == SortOrder.None)
+            if (order == SortOrder.None)
             {
                 return 0;
             }
@@ -50,16 +48,16 @@ namespace ContactCenter.Controls
             string textY = SubItemText((ListViewItem)y);
 
             IComparer comparer;
-            int result = CustomComparer.TryGetValue(SortColumn, out comparer)
+            int result = CustomComparer.TryGetValue(sortColumn, out comparer)
                 ? comparer.Compare(textX, textY)
                 : string.Compare(textX, textY);
 
-            return Order == SortOrder.Descending ? -result : result;
+            return order == SortOrder.Descending ? -result : result;
         }
 
         private string SubItemText(ListViewItem item)
         {
-            return SortColumn < item.SubItems.Count ? item.SubItems[SortColumn].Text : "";
+            return sortColumn < item.SubItems.Count ? item.SubItems[sortColumn].Text : "";
         }
     }
 }
