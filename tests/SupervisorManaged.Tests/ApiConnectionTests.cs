@@ -42,7 +42,7 @@ namespace SupervisorManaged.Tests
         }
 
         [Fact]
-        public void OtherSchemesAreRefusedAndHttpBuildsADualHttpBinding()
+        public void OtherSchemesAreRefusedAndHttpCannotConnectUnderMono()
         {
             string url = ApiConnection.ApiURL;
             try
