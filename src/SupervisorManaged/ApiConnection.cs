@@ -127,7 +127,13 @@ namespace SupervisorManaged
                             null
                             );
                     }
-                    catch (Exception) { }
+                    catch (Exception)
+                    {
+                        // Not subscribed: leave no handler or id behind, so that a later add subscribes again
+                        _objectUpdated -= value;
+                        objectUpdateSubscriptionId = null;
+                        throw;
+                    }
                 }
             }
             remove
@@ -151,9 +157,10 @@ namespace SupervisorManaged
 
         public void TriggerObjectUpdatedEvent(CcaObjectType objectType, long objectId)
         {
-            if (_objectUpdated != null)
+            EventHandler<ObjectUpdatedEventArgs> objectUpdated = _objectUpdated;
+            if (objectUpdated != null)
             {
-                _objectUpdated(this, new ObjectUpdatedEventArgs()
+                objectUpdated(this, new ObjectUpdatedEventArgs()
                     {
                         ObjectType = objectType,
                         ObjectId = objectId
@@ -187,7 +194,7 @@ namespace SupervisorManaged
                 // Try to recreate clients
                 try
                 {
-                    VerifyClients(true);
+                    result = VerifyClients(true);
                 }
                 catch (Exception)
                 {
@@ -252,8 +259,11 @@ namespace SupervisorManaged
                     }
                     catch (Exception)
                     {
-                        // Abort
-                        C.Abort();
+                        // Abort, and try again with a new client: an aborted one cannot be opened again.
+                        // (Mono's Abort throws the connection's error again for a client that never connected.)
+                        try { C.Abort(); } catch (Exception) { }
+                        newClient = (TClient)Activator.CreateInstance(typeof(TClient), context != null ? new object[] { context, Binding, Address } : new object[] { Binding, Address });
+                        C = newClient as ClientBase<TInterface>;
                     }
                 }
 

@@ -35,6 +35,18 @@ namespace SupervisorManaged.Tests
             Assert.Equal(ResultCode.Success, reconnected.CheckToken(StandIn.Token, 100));
         }
 
+        [Fact]
+        public void RetriesTheConnectionUntilTheServerIsBack()
+        {
+            standIn.Stop();
+            var restart = new Thread(() => { Thread.Sleep(1000); standIn.Start(); });
+            restart.Start();
+
+            Assert.True(ApiConnection.Instance.VerifyClients(true));
+            restart.Join();
+            Assert.Equal(ResultCode.Success, ApiConnection.Instance.CcaService.CheckToken(StandIn.Token, 100));
+        }
+
         static ApiConnection NewConnection(string url)
         {
             ApiConnection.ApiURL = url;
@@ -68,6 +80,12 @@ namespace SupervisorManaged.Tests
             var received = new List<ObjectUpdatedEventArgs>();
             EventHandler<ObjectUpdatedEventArgs> first = (sender, e) => { lock (received) received.Add(e); };
             EventHandler<ObjectUpdatedEventArgs> second = (sender, e) => { };
+
+            // A subscription that fails is reported, and the next add subscribes.
+            ApiConnection.Instance.CcaObjects.Abort();
+            Assert.ThrowsAny<Exception>(() => ApiConnection.Instance.ObjectUpdated += first);
+            Thread.Sleep(500);
+            Assert.True(ApiConnection.Instance.CheckServices());
 
             ApiConnection.Instance.ObjectUpdated += first;
             ApiConnection.Instance.ObjectUpdated += second;

@@ -19,7 +19,8 @@ namespace SupervisorManaged.Tests
         public const string Token = "supervisor-token";
 
         public StandInService Service { get; } = new StandInService();
-        private readonly ServiceHost host;
+        private readonly string address;
+        private ServiceHost host;
 
         public StandIn()
         {
@@ -31,8 +32,9 @@ namespace SupervisorManaged.Tests
             int port = ((IPEndPoint)listener.LocalEndpoint).Port;
             listener.Stop();
 
-            host = CcaApi.Program.Start(Service, $"net.tcp://127.0.0.1:{port}/CcaAPI");
-            ApiConnection.ApiURL = $"net.tcp://127.0.0.1:{port}/CcaAPI";
+            address = $"net.tcp://127.0.0.1:{port}/CcaAPI";
+            Start();
+            ApiConnection.ApiURL = address;
             ApiConnection.ApiToken = Token;
             // Connected at start, as the host program does.
             ApiConnection.Instance.CheckServices();
@@ -52,9 +54,22 @@ namespace SupervisorManaged.Tests
             return condition();
         }
 
-        public void Dispose()
+        /// <summary>
+        /// Takes the server away (Stop) and brings it back on the same address (Start), as an outage does.
+        /// </summary>
+        public void Stop()
         {
             host.Abort();
+        }
+
+        public void Start()
+        {
+            host = CcaApi.Program.Start(Service, address);
+        }
+
+        public void Dispose()
+        {
+            Stop();
         }
     }
 
