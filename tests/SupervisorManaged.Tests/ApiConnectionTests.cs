@@ -84,7 +84,7 @@ namespace SupervisorManaged.Tests
             // A subscription that fails is reported, and the next add subscribes.
             ApiConnection.Instance.CcaObjects.Abort();
             Assert.ThrowsAny<Exception>(() => ApiConnection.Instance.ObjectUpdated += first);
-            Thread.Sleep(500);
+            Thread.Sleep(500); // Mono's listener, as above
             Assert.True(ApiConnection.Instance.CheckServices());
 
             ApiConnection.Instance.ObjectUpdated += first;
