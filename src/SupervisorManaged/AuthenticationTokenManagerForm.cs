@@ -166,11 +166,11 @@ namespace SupervisorManaged
             timerUpdateCcaObjects.Start();
         }
 
-        private void DoStuff()
+        private void StartUpdateCcaObjectsTimer()
         {
             if (InvokeRequired)
             {
-                BeginInvoke(new MethodInvoker(DoStuff));
+                BeginInvoke(new MethodInvoker(StartUpdateCcaObjectsTimer));
                 return;
             }
 
