@@ -78,9 +78,9 @@ namespace ContactCenter
             return DateTimeUTCToDisplayFunction(utcValue);
         }
 
-        public static DateTime DateTimeDisplayToUTC(DateTime utcValue)
+        public static DateTime DateTimeDisplayToUTC(DateTime displayValue)
         {
-            return DateTimeDisplayToUTCFunction(utcValue);
+            return DateTimeDisplayToUTCFunction(displayValue);
         }
     }
 }
