@@ -295,8 +295,8 @@ namespace SupervisorManaged
             {
                 Binding = new WSDualHttpBinding
                 {
-                    MaxReceivedMessageSize = 2147483647,
-                    MaxBufferPoolSize = 2147483647,
+                    MaxReceivedMessageSize = int.MaxValue,
+                    MaxBufferPoolSize = int.MaxValue,
                     ReaderQuotas =
                     {
                         MaxDepth = 128,
@@ -315,8 +315,8 @@ namespace SupervisorManaged
             {
                 Binding = new NetTcpBinding
                 {
-                    MaxReceivedMessageSize = 2147483647,
-                    MaxBufferPoolSize = 2147483647,
+                    MaxReceivedMessageSize = int.MaxValue,
+                    MaxBufferPoolSize = int.MaxValue,
                     MaxBufferSize = int.MaxValue,
                     ReaderQuotas =
                     {
